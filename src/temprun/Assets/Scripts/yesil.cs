@@ -1,0 +1,15 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class yesil : MonoBehaviour
+{
+    public GameObject yukleniyor;
+
+    public virtual void OnMouseEnter()
+    {
+        transform.localScale = transform.localScale + new Vector3(0.1f, 0.1f, 0.1f);
+        Application.LoadLevel("Scene_01");
+        yukleniyor.gameObject.SetActive(true);
+    }
+}

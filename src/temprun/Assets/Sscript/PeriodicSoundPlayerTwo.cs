@@ -1,0 +1,32 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class PeriodicSoundPlayerTwo : MonoBehaviour
+{
+	public AudioClip ses1;
+
+	public float saniye;
+
+	public PeriodicSoundPlayerTwo()
+	{
+		saniye = 5;
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		if (!(saniye >= 0))
+		{
+			GetComponent<AudioSource>().PlayOneShot(ses1);
+			saniye = 5f;
+		}
+		if (!(saniye <= 0))
+		{
+			saniye -= 1 * Time.deltaTime;
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class paşatekrar : MonoBehaviour
+{
+	public virtual void OnMouseEnter()
+	{
+		Application.LoadLevel("paşa");
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class timurtekrar : MonoBehaviour
+{
+	public virtual void OnMouseEnter()
+	{
+		Application.LoadLevel("timur");
+	}
+}
