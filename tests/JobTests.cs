@@ -22,7 +22,8 @@ public class JobTests
 		{
 			Console.SetOut(console);
 		}
-		return output.ToString().Substring(output.ToString().LastIndexOf("> "));
+		string printed = output.ToString();
+		return printed.Substring(printed.LastIndexOf("> "));
 	}
 
 	[Theory]
