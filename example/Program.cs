@@ -73,10 +73,10 @@ public static class Program
 		}
 	}
 
-	// A message that the script lacks is skipped, as Unity does.
+	// A message that the script lacks is skipped, and a private one is sent, as Unity does.
 	private static void Send(MonoBehaviour script, string message, params object[] arguments)
 	{
-		MethodInfo method = script.GetType().GetMethod(message);
+		MethodInfo method = script.GetType().GetMethod(message, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
 		if (method != null)
 		{
 			method.Invoke(script, arguments);
