@@ -21,7 +21,7 @@ public class ScoreKeeper : MonoBehaviour
 
 	public virtual void Update()
 	{
-		skorugoster.text = string.Empty + Convert.ToString(PlayerPrefs.GetInt("YuksekSkor")) + "0";
+		skorugoster.text = Convert.ToString(PlayerPrefs.GetInt("YuksekSkor")) + "0";
 		timer += Time.deltaTime;
 		score = (int)timer;
 		gelensayi.text = Convert.ToString(score);
@@ -34,7 +34,7 @@ public class ScoreKeeper : MonoBehaviour
 			yuksekSkor = score;
 			PlayerPrefs.SetInt("YuksekSkor", yuksekSkor);
 			PlayerPrefs.Save();
-			skorugoster.text = string.Empty + Convert.ToString(PlayerPrefs.GetInt("YuksekSkor"));
+			skorugoster.text = Convert.ToString(PlayerPrefs.GetInt("YuksekSkor"));
 		}
 	}
 }
