@@ -17,11 +17,11 @@ public class geçiş : MonoBehaviour
 
 	public virtual void Update()
 	{
-		if (!(saniye <= 0))
+		if (saniye > 0)
 		{
-			saniye -= 1 * Time.deltaTime;
+			saniye -= Time.deltaTime;
 		}
-		if (!(saniye >= 0))
+		if (saniye < 0)
 		{
 			Application.LoadLevel("uçak");
 		}

@@ -19,14 +19,14 @@ public class PeriodicSoundPlayer : MonoBehaviour
 
 	public virtual void Update()
 	{
-		if (!(saniye >= 0))
+		if (saniye < 0)
 		{
 			GetComponent<AudioSource>().PlayOneShot(ses1);
 			saniye = 5f;
 		}
-		if (!(saniye <= 0))
+		if (saniye > 0)
 		{
-			saniye -= 1 * Time.deltaTime;
+			saniye -= Time.deltaTime;
 		}
 	}
 }

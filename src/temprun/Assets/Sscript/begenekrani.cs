@@ -29,7 +29,7 @@ public class begenekrani : MonoBehaviour
 
 	public virtual void Update()
 	{
-		if (!(saniye >= 0))
+		if (saniye < 0)
 		{
 			begen.gameObject.SetActive(true);
 			cikis.gameObject.SetActive(true);
@@ -39,9 +39,9 @@ public class begenekrani : MonoBehaviour
 			cekiliskapat.gameObject.SetActive(true);
 			saniye = 1f;
 		}
-		if (!(saniye <= 0))
+		if (saniye > 0)
 		{
-			saniye -= 1 * Time.deltaTime;
+			saniye -= Time.deltaTime;
 		}
 	}
 

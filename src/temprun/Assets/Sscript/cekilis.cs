@@ -23,16 +23,16 @@ public class cekilis : MonoBehaviour
 
 	public virtual void Update()
 	{
-		if (!(saniye >= 0))
+		if (saniye < 0)
 		{
 			ResultPanel.gameObject.SetActive(true);
 			karartma2.gameObject.SetActive(true);
 			kapat2.gameObject.SetActive(true);
 			saniye = 1f;
 		}
-		if (!(saniye <= 0))
+		if (saniye > 0)
 		{
-			saniye -= 1 * Time.deltaTime;
+			saniye -= Time.deltaTime;
 		}
 	}
 
