@@ -13,11 +13,10 @@ public class hareket : MonoBehaviour
 
 	public virtual void Update()
 	{
-		Vector2 vector;
 		if (Input.touchCount > 0 && Input.GetTouch(0).phase == TouchPhase.Moved)
 		{
-			vector = Input.GetTouch(0).deltaPosition;
-			transform.Translate(vector.x * speed, vector.y * speed, 0f);
+			Vector2 delta = Input.GetTouch(0).deltaPosition;
+			transform.Translate(delta.x * speed, delta.y * speed, 0f);
 		}
 	}
 }
