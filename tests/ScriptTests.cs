@@ -6,7 +6,7 @@ using Xunit;
 // The stand-in and the console are shared by every test.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class JobTests
+public class ScriptTests
 {
 	// Runs the example as a user does, and returns what it prints from its last event on.
 	private static string Run(string command)
